@@ -25,8 +25,7 @@ namespace Melreza.WebStore.StarterSite.Web.Resources.Models.Account {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Melreza.WebStore.StarterSite.Web.Resources.Models.Account.NewViewModel", typeof(NewViewModel).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Melreza.WebStore.StarterSite.Web.Resources.Models.Account.NewViewModel", typeof(NewViewModel).Assembly);
                 }
                 return resourceMan;
             }
